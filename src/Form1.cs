@@ -140,6 +140,22 @@ namespace WindowsFormsApplication1
 
         private byte[] b_VariantenROM = new byte[2048];
         private char[] ch_Umlaut_Sicherung = new char[8];
+        private static int[] crc_tabccitt = new int[256];
+
+        // Fernschreibalphabet ITA2: Code, Buchstabe, Ziffer (□: kein nationales Zeichen).
+        private byte[] b_FsZ = new byte[32] { 0x03, 0x19, 0x0E, 0x09, 0x01, 0x0D, 0x1A, 0x14, 0x06, 0x0B, 0x0F, 0x12, 0x1C, 0x0C, 0x18, 0x16,
+                                              0x17, 0x0A, 0x05, 0x10, 0x07, 0x1E, 0x13, 0x1D, 0x15, 0x11, 0x04, 0x08, 0x02, 0x1F, 0x1B, 0x00 };
+        private char[] ch_Lat = new char[32] { 'A', 'B', 'C', 'D', 'E', 'F', 'G', 'H', 'I', 'J', 'K', 'L', 'M', 'N', 'O', 'P',
+                                               'Q', 'R', 'S', 'T', 'U', 'V', 'W', 'X', 'Y', 'Z', ' ', '<', '≡', '↓', '↑', '∅' };
+        private char[] ch_Zi = new char[32] { '-', '?', ':', '✠', '3', '□', '□', '□', '8', '♪', '(', ')', '.', ',', '9', '0',
+                                              '1', '4', '\'', '5', '7', '=', '2', '/', '6', '+', ' ', '<', '≡', '↓', '↑', '∅' };
+        // Kyrillisches Fernschreibalphabet MTK-2, gleiche Reihenfolge der Steuerzeichen.
+        private byte[] b_FsZCy = new byte[32] { 0x03, 0x19, 0x13, 0x1A, 0x09, 0x01, 0x1E, 0x11, 0x06, 0x0B, 0x0F, 0x12, 0x1C, 0x0C, 0x18, 0x16,
+                                                0x0A, 0x05, 0x10, 0x07, 0x0D, 0x14, 0x0E, 0x15, 0x1D, 0x17, 0x04, 0x08, 0x02, 0x1F, 0x1B, 0x00 };
+        private char[] ch_kyr = new char[32] { 'А', 'Б', 'В', 'Г', 'Д', 'Е', 'Ж', 'З', 'И', 'Й', 'К', 'Л', 'М', 'Н', 'О', 'П',
+                                               'Р', 'С', 'Т', 'У', 'Ф', 'Х', 'Ц', 'Ы', 'Ь', 'Я', ' ', '<', '≡', '↓', '↑', '∅' };
+        private char[] ch_kyZi = new char[32] { '-', '?', '2', 'Ш', '✠', '3', '=', '+', '8', 'Ю', '(', ')', '.', ',', '9', '0',
+                                                '4', '\'', '5', '7', 'Э', 'Щ', ':', '6', '/', '1', ' ', '<', '≡', '↓', '↑', '∅' };
 
         public Form1()
         {
