@@ -156,8 +156,58 @@ public partial class Form1 : System.Windows.Forms.Form
         bt_Preuftext.Enabled = true;
     }
 
+    /// <summary>
+    /// Schreibt den eingegebenen Prüftext in den Rahmen der festen Texte (700 bis 752): Zeichen ab
+    /// 703 wie beim Namensgeber kodiert, zu lange Texte abgeschnitten, der Rest mit Zwischenraum
+    /// 0x04 gefüllt. Ein Zeichen ohne Fernschreibcode lässt das Abbild unverändert.
+    /// </summary>
     private void bt_Preuftext_Click(object sender, System.EventArgs e)
     {
+        byte[] pTxtNeu = new byte[53];
+        pTxtNeu[0] = 0x1F;
+        pTxtNeu[1] = 0x08;
+        pTxtNeu[2] = 0x02;
+        for (byte i = 3; i < 51; i++) pTxtNeu[i] = 0x04;
+        pTxtNeu[51] = 0x08;
+        pTxtNeu[52] = 0x02;
+        bool b_Zahl = false;
+        var codes = new System.Collections.Generic.List<byte>();
+        try
+        {
+            foreach (char c in tB_Prueftext.Text.ToUpperInvariant())
+            {
+                byte j = 0;
+                if ((c >= 'A' && c <= 'Z') || c == ' ')
+                {
+                    while (c != ch_Lat[j]) j++;
+                    if (b_Zahl)
+                    {
+                        codes.Add(0x1F); b_Zahl = false;
+                    }
+                    codes.Add(b_FsZ[j]);
+                }
+                else
+                {
+                    while (c != ch_Zi[j]) j++;
+                    if (!b_Zahl)
+                    {
+                        codes.Add(0x3B); b_Zahl = true;
+                    }
+                    codes.Add((byte)(0x20 + b_FsZ[j]));
+                }
+            }
+        }
+        catch
+        {
+            System.Windows.Forms.MessageBox.Show("Oh Fehler, kein Fernschreibzeichen für den Prüftext!", "Oh Fehler, Prüftext",
+                System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+            return;
+        }
+
+        for (byte i = 0; i < codes.Count && i < 48; i++) pTxtNeu[3 + i] = codes[i];
+        Array.Copy(pTxtNeu, 0, b_VariantenROM, 700, 53);
+        // Zeigt den gespeicherten Text wie die festen Prüftexte an; rB_neu wählt dort keinen festen Text.
+        rB_KaufenSie_MouseUp(sender, null);
         bt_Preuftext.Enabled = false;
         tB_Prueftext.Enabled = false;
     }
@@ -273,6 +323,7 @@ public partial class Form1 : System.Windows.Forms.Form
         if (b_VariantenROM[583] == 0x58) rB_Schloss_Ein.Checked = true;
         else rB_Schloss_Aus.Checked = true;
         // The lock text at 596 to 600 is decoded only when its first byte is not 0xFF.
+        tB_Schloss.Text = "";
         if (b_VariantenROM[596] != 0xFF)
         {
             t = 596;
@@ -304,12 +355,16 @@ public partial class Form1 : System.Windows.Forms.Form
         if (b_VariantenROM[1150] == 0xF5) rB_Fernspeicherabruf_Ein.Checked = true;
         else rB_Fernspeicherabruf_Aus.Checked = true;
         if (b_VariantenROM[1667] == 0x3C) rB_Zeit_Punkt.Checked = true;
+        else if (b_VariantenROM[1667] == 0x2E) rB_zeit_dpl.Checked = true;
+        else if (b_VariantenROM[1667] == 0x3D) rb_Zeit_Schraeg.Checked = true;
+        else if (b_VariantenROM[1667] == 0x25) rb_zeitSemikolon.Checked = true;
+        else if (b_VariantenROM[1667] == 0x23) rb_Zeit_Binde.Checked = true;
         else rB_Zeit_Komma.Checked = true;
         if (b_VariantenROM[592] == 0) nUD_Abschaltzeit.Value = 0;
         else nUD_Abschaltzeit.Value = (b_VariantenROM[592] - 128) * 2;
         if (b_VariantenROM[106] == 2) rb_Telex.Checked = true;
         else rB_Stdltg.Checked = true;
-        if (b_VariantenROM[565] == 0x45) rB_Laenge_69.Checked = true;
+        if (b_VariantenROM[993] == 68) rB_Laenge_69.Checked = true;
         else rB_Laenge_72.Checked = true;
         if (b_VariantenROM[2038] == 2) rB_GTX_Ein.Checked = true;
         else rB_GTX_Aus.Checked = true;
@@ -331,7 +386,7 @@ public partial class Form1 : System.Windows.Forms.Form
         while (b_VariantenROM[t] != 255)
         {
             byte j = 0;
-            while (b_VariantenROM[t] != b_FsZ[j]) j++;
+            while ((0x1F & b_VariantenROM[t]) != (0x1F & b_FsZ[j])) j++;
 
             if (b_VariantenROM[t] < 32) l_NG2.Text += ch_Lat[j];
             else l_NG2.Text += ch_Zi[j];
@@ -359,6 +414,7 @@ public partial class Form1 : System.Windows.Forms.Form
 
         if (b_VariantenROM[567] == 1) rB_CRC_Ein.Checked = true;
         else rB_CRC_Aus.Checked = true;
+        mTB_ae.Text = mTB_oe.Text = mTB_ue.Text = mTB_sz.Text = "";
         t = 501;
         while (t < 503)
         {
@@ -419,6 +475,14 @@ public partial class Form1 : System.Windows.Forms.Form
             rB_FKG_Ein.Checked = true;
             rB_FKG36.Checked = true;
             rB_FKG_NG1.Checked = true;
+            gB_FKG_KG.Enabled = true;
+            gB_FKG_Z.Enabled = true;
+        }
+        else if (b_VariantenROM[567] == 5)
+        {
+            rB_FKG_Ein.Checked = true;
+            rB_FKG72.Checked = true;
+            rB_FKG_NG2.Checked = true;
             gB_FKG_KG.Enabled = true;
             gB_FKG_Z.Enabled = true;
         }

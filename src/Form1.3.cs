@@ -541,6 +541,7 @@ namespace WindowsFormsApplication1 {
             this.rB_CRC_Aus.Text = "Aus";
             this.rB_CRC_Aus.UseVisualStyleBackColor = true;
             this.rB_CRC_Aus.CheckedChanged += new System.EventHandler(this.click_CheckedChanged);
+            this.rB_CRC_Aus.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_CRC_Ein_MouseUp);
             // 
             // bt_Preuftext
             // 
