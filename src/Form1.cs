@@ -188,7 +188,7 @@ namespace WindowsFormsApplication1
                     try
                     {
                         l_filename.Text = oFD_Lade_ROM.FileName;
-                        Stream streamLoad = oFD_Lade_ROM.OpenFile();
+                        Stream streamLoad = stream;
                         stream = streamLoad;
                         // Only an image of exactly 2048 bytes is accepted. Anything else disables
                         // editing, recompute and save.
@@ -210,6 +210,7 @@ namespace WindowsFormsApplication1
                         }
                         else
                         {
+                            stream.Close();
                             p_variantenauswahl.Enabled = false;
                             MessageBox.Show("Fehler Varianten ROM File", "Fehler Varianten ROM File", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                             bt_CRC_Neuberechnung.Enabled = false;
