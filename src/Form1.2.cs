@@ -72,7 +72,7 @@ public partial class Form1 : System.Windows.Forms.Form
                 0x2B,0x57,0x08,0x02,0x2F,0x37,0x33,0x21,0x2A,0x30,0x35,0x27,0x26,0x38,0x36,0x31,
                 0x3E,0x2C,0x2E,0x39,0x23,0x25,0x32
             ];
-            Array.Copy(kyPTxt, 0, b_VariantenROM, 700, kyPTxt.Length);
+            Array.Copy(kyPTxt, 0, b_VariantenROM, 700, 53);
         }
         else if (rB_kyril_P1Txt.Checked)
         {
@@ -85,7 +85,7 @@ public partial class Form1 : System.Windows.Forms.Form
                 0x4D,0x4A,0x55,0x08,0x02,0x2F,0x37,0x33,0x21,0x2A,0x30,0x35,0x27,0x26,0x38,0x36,
                 0x31,0x3E,0x04,0x3C,0x39,0x23,0x32,0x08,0x02
             ];
-            Array.Copy(ky1PTxt, 0, b_VariantenROM, 700, ky1PTxt.Length);
+            Array.Copy(ky1PTxt, 0, b_VariantenROM, 700, 53);
         }
         else if (rB_RY.Checked)
         {
@@ -122,8 +122,11 @@ public partial class Form1 : System.Windows.Forms.Form
             byte j = 0;
             if (rB_kyril_PTxt.Checked | rB_kyril_P1Txt.Checked)
             {
-                var f2 = new System.Drawing.Font("Kohlhase Cyrillic Time", 12.0f, System.Drawing.FontStyle.Regular);
-                tb_prueftextausgabe.Font = f2;
+                if (t == 700)
+                {
+                    var f2 = new System.Drawing.Font("Kohlhase Cyrillic Time", 12.0f, System.Drawing.FontStyle.Regular);
+                    tb_prueftextausgabe.Font = f2;
+                }
                 while ((0x1F & b_VariantenROM[t]) != (0x1F & b_FsZCy[j])) j++;
 
                 if (b_VariantenROM[t] > 63) tb_prueftextausgabe.Text += ch_kyr[j];
@@ -511,102 +514,114 @@ public partial class Form1 : System.Windows.Forms.Form
 
     private void bt_Umlauttabelle_Click(object sender, System.EventArgs e)
     {
-        byte i = 0;
-        byte j = 0;
-        // Text equal to the default pair is skipped; the standard codes are written by
-        // rB_Umlaut_Standard_MouseUp. Each text must hold two characters.
-        if (mTB_ae.Text != "AE")
+        try
         {
-            while (i < 2)
+            byte i = 0;
+            byte j = 0;
+            // Text equal to the default pair is skipped; the standard codes are written by
+            // rB_Umlaut_Standard_MouseUp. Each text must hold two characters.
+            if (mTB_ae.Text != "AE")
             {
-                // Letters and the space map to their raw five-bit code. Other characters are
-                // figures and are stored with 32 added, matching the < 32 test used when decoding.
-                if (mTB_ae.Text[i] > '@' | mTB_ae.Text[i] == ' ')
+                while (i < 2)
+                {
+                    // Letters and the space map to their raw five-bit code. Other characters are
+                    // figures and are stored with 32 added, matching the < 32 test used when decoding.
+                    if (mTB_ae.Text[i] > '@' | mTB_ae.Text[i] == ' ')
+                    {
+                        j = 0;
+                        while (mTB_ae.Text[i] != ch_Lat[j]) j++;
+
+                        b_VariantenROM[501 + i] = b_FsZ[j];
+                    }
+                    else
+                    {
+                        j = 0;
+                        while (mTB_ae.Text[i] != ch_Zi[j]) j++;
+
+                        b_VariantenROM[501 + i] = (byte)(32 + b_FsZ[j]);
+                    }
+
+                    i++;
+                }
+            }
+
+            if (mTB_oe.Text != "OE")
+            {
+                i = 0;
+                while (i < 2)
                 {
                     j = 0;
-                    while (mTB_ae.Text[i] != ch_Lat[j]) j++;
+                    if (mTB_oe.Text[i] > '@' | mTB_oe.Text[i] == ' ')
+                    {
+                        while (mTB_oe.Text[i] != ch_Lat[j]) j++;
 
-                    b_VariantenROM[501 + i] = b_FsZ[j];
+                        b_VariantenROM[504 + i] = b_FsZ[j];
+                    }
+                    else
+                    {
+                        while (mTB_oe.Text[i] != ch_Zi[j]) j++;
+
+                        b_VariantenROM[504 + i] = (byte)(32 + b_FsZ[j]);
+                    }
+
+                    i++;
                 }
-                else
+            }
+
+            if (mTB_ue.Text != "UE")
+            {
+                i = 0;
+                while (i < 2)
                 {
                     j = 0;
-                    while (mTB_ae.Text[i] != ch_Zi[j]) j++;
+                    if (mTB_ue.Text[i] > '@' | mTB_ue.Text[i] == ' ')
+                    {
+                        while (mTB_ue.Text[i] != ch_Lat[j]) j++;
 
-                    b_VariantenROM[501 + i] = (byte)(32 + b_FsZ[j]);
+                        b_VariantenROM[507 + i] = b_FsZ[j];
+                    }
+                    else
+                    {
+                        while (mTB_ue.Text[i] != ch_Zi[j]) j++;
+
+                        b_VariantenROM[507 + i] = (byte)(32 + b_FsZ[j]);
+                    }
+
+                    i++;
                 }
+            }
 
-                i++;
+            if (mTB_sz.Text != "SS")
+            {
+                i = 0;
+                while (i < 2)
+                {
+                    j = 0;
+                    if (mTB_sz.Text[i] > '@' | mTB_sz.Text[i] == ' ')
+                    {
+                        while (mTB_sz.Text[i] != ch_Lat[j]) j++;
+
+                        b_VariantenROM[510 + i] = b_FsZ[j];
+                    }
+                    else
+                    {
+                        while (mTB_sz.Text[i] != ch_Zi[j]) j++;
+
+                        b_VariantenROM[510 + i] = (byte)(32 + b_FsZ[j]);
+                    }
+
+                    i++;
+                }
             }
         }
-
-        if (mTB_oe.Text != "OE")
+        catch
         {
-            i = 0;
-            while (i < 2)
-            {
-                j = 0;
-                if (mTB_oe.Text[i] > '@' | mTB_oe.Text[i] == ' ')
-                {
-                    while (mTB_oe.Text[i] != ch_Lat[j]) j++;
-
-                    b_VariantenROM[504 + i] = b_FsZ[j];
-                }
-                else
-                {
-                    while (mTB_oe.Text[i] != ch_Zi[j]) j++;
-
-                    b_VariantenROM[504 + i] = (byte)(32 + b_FsZ[j]);
-                }
-
-                i++;
-            }
-        }
-
-        if (mTB_ue.Text != "UE")
-        {
-            i = 0;
-            while (i < 2)
-            {
-                j = 0;
-                if (mTB_ue.Text[i] > '@' | mTB_ue.Text[i] == ' ')
-                {
-                    while (mTB_ue.Text[i] != ch_Lat[j]) j++;
-
-                    b_VariantenROM[507 + i] = b_FsZ[j];
-                }
-                else
-                {
-                    while (mTB_ue.Text[i] != ch_Zi[j]) j++;
-
-                    b_VariantenROM[507 + i] = (byte)(32 + b_FsZ[j]);
-                }
-
-                i++;
-            }
-        }
-
-        if (mTB_sz.Text != "SS")
-        {
-            i = 0;
-            while (i < 2)
-            {
-                j = 0;
-                if (mTB_sz.Text[i] > '@' | mTB_sz.Text[i] == ' ')
-                {
-                    while (mTB_sz.Text[i] != ch_Lat[j]) j++;
-
-                    b_VariantenROM[510 + i] = b_FsZ[j];
-                }
-                else
-                {
-                    while (mTB_sz.Text[i] != ch_Zi[j]) j++;
-
-                    b_VariantenROM[510 + i] = (byte)(32 + b_FsZ[j]);
-                }
-
-                i++;
-            }
+            // Ein Zeichen ohne Fernschreibcode oder weniger als zwei Zeichen, wie beim Schloss.
+            System.Windows.Forms.MessageBox.Show("Oh Fehler, kein Fernschreibzeichen für die Umlauttabelle!", "Oh Fehler, Umlauttabelle",
+                System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+            bt_CRC_Neuberechnung.Enabled = false;
+            bt_Speichern.Enabled = false;
+            return;
         }
 
         bt_Umlauttabelle.Enabled = false;

@@ -346,194 +346,205 @@ namespace WindowsFormsApplication1
         /// </summary>
         private void bt_Namensgeberpruefung_Click(object sender, EventArgs e)
         {
-            byte[] Konvertierung = new byte[32] { 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255 };
-            byte[] Ausgabe = new byte[32] { 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255 };
-            bool b_Zahl = true;
-
-            if (cB_NG1.Checked == true)
+            try
             {
-                for (byte b = 0; b < tB_Namensgeber1.TextLength; b++)
-                {
-                    // Characters above '`' are masked with 0x5F to fold lower case onto upper
-                    // case. For example, 'a' (0x61) becomes 'A' (0x41).
-                    if (tB_Namensgeber1.Text[b] > '`')
-                    {
-                        Konvertierung[b] = (byte)(0X5F & tB_Namensgeber1.Text[b]);
-                    }
-                    else
-                    {
-                        Konvertierung[b] = (byte)(tB_Namensgeber1.Text[b]);
-                    }
-                }
+                byte[] Konvertierung = new byte[32] { 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255 };
+                byte[] Ausgabe = new byte[32] { 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255, 255 };
+                bool b_Zahl = true;
 
-                // Every block starts with 0x08, 0x02 and a shift byte chosen by the first
-                // character. That leaves 29 further bytes, shift bytes included.
-                Ausgabe[0] = 0X08;
-                Ausgabe[1] = 0X02;
-                if (Konvertierung[0] > 64)
-                {
-                    // b_Zahl is true while the last shift byte written is 0x1F. It decides whether
-                    // a new shift byte must be inserted.
-                    Ausgabe[2] = 0X1F; b_Zahl = true;
-                }
-                else
-                {
-                    Ausgabe[2] = 0X1B; b_Zahl = false;
-                }
-                byte b2 = 0, b1 = 2;
-                while (Konvertierung[b2] != 0XFF)
-                {
-                    byte b3 = 0;
-                    // Characters above 64, and the space, are looked up in ch_Lat; everything else
-                    // is looked up in ch_Zi.
-                    if (Konvertierung[b2] > 64 | Konvertierung[b2] == 32)
-                    {
-
-                        while (Konvertierung[b2] != ch_Lat[b3]) b3++;
-                        if (!b_Zahl)
-                        {
-                            // A shift byte is inserted only when the branch changes, so a run of
-                            // same-branch characters costs one shift byte.
-                            b1 = (byte)(b1 + 1); b_Zahl = true; Ausgabe[b1] = 0X1F;
-                        }
-                        b1 = (byte)(b1 + 1); Ausgabe[b1] = b_FsZ[b3];
-                    }
-                    else
-                    {
-                        while (Konvertierung[b2] != ch_Zi[b3])
-                            b3++;
-                        if (b_Zahl)
-                        {
-                            b1 = (byte)(b1 + 1); b_Zahl = false; Ausgabe[b1] = 0X1B;
-                        }
-                        // ch_Zi codes get 0x20 added. Bit 5 is what the decoding loop below uses
-                        // to choose the table.
-                        b1 = (byte)(b1 + 1); Ausgabe[b1] = (byte)(0X20 + b_FsZ[b3]);
-                    }
-                    b2 = (byte)(b2 + 1);
-                }
-
-                l_NG1.Text = "";
-                byte b4 = 0;
-                // Decodes the block back for display. Every byte before the first 0xFF is looked
-                // up, including 0x08, 0x02 and the shift bytes. A match needs b_FsZ values below
-                // 32, since the byte is masked with 0x1F.
-                for (b4 = 0; Ausgabe[b4] != 0XFF; b4++)
-                {
-                    byte b5 = 0;
-                    while ((0X1F & Ausgabe[b4]) != b_FsZ[b5])
-                        b5 = (byte)(b5 + 1);
-                    if (Ausgabe[b4] < 32)
-                    {
-                        l_NG1.Text += ch_Lat[b5];
-                    }
-                    else
-                    {
-                        l_NG1.Text += ch_Zi[b5];
-                    }
-                }
-
-                for (byte b6 = 0; b6 < 32; b6++)
-                {
-                    // The first answerback occupies bytes 603 to 634.
-                    b_VariantenROM[603 + b6] = Ausgabe[b6];
-                }
-            }
-
-            if (cB_NG2.Checked == true)
-            {
-                // Both buffers are reset so the second text does not inherit bytes from the first.
-                for (byte b7 = 0; b7 < 32; b7++)
-                {
-                    Ausgabe[b7] = 0XFF;
-                    Konvertierung[b7] = 0xFF;
-                }
-
-                for (byte b7 = 0; b7 < tB_Namensgeber2.TextLength; b7++)
-                {
-                    if (tB_Namensgeber2.Text[b7] > '`')
-                    {
-                        Konvertierung[b7] = (byte)(0X5F & tB_Namensgeber2.Text[b7]);
-                    }
-                    else
-                    {
-                        Konvertierung[b7] = (byte)(tB_Namensgeber2.Text[b7]);
-                    }
-                }
-
-                Ausgabe[0] = 0X08;
-                Ausgabe[1] = 0X02;
-                if (Konvertierung[0] > 64)
-                {
-                    Ausgabe[2] = 0X1F; b_Zahl = true;
-                }
-                else
-                {
-                    Ausgabe[2] = 0X1B; b_Zahl = false;
-                }
-                byte b2 = 0, b1 = 2;
-                while (Konvertierung[b2] != 0XFF)
-                {
-                    byte b3 = 0;
-                    if (Konvertierung[b2] > 64 | Konvertierung[b2] == 32)
-                    {
-
-                        while (Konvertierung[b2] != ch_Lat[b3]) b3++;
-                        if (!b_Zahl)
-                        {
-                            b1 = (byte)(b1 + 1); b_Zahl = true; Ausgabe[b1] = 0X1F;
-                        }
-                        b1 = (byte)(b1 + 1); Ausgabe[b1] = b_FsZ[b3];
-                    }
-                    else
-                    {
-                        while (Konvertierung[b2] != ch_Zi[b3])
-                            b3++;
-                        if (b_Zahl)
-                        {
-                            b1 = (byte)(b1 + 1); b_Zahl = false; Ausgabe[b1] = 0X1B;
-                        }
-                        b1 = (byte)(b1 + 1); Ausgabe[b1] = (byte)(0X20 + b_FsZ[b3]);
-                    }
-                    b2 = (byte)(b2 + 1);
-                }
-
-                l_NG2.Text = "";
-                byte b4;
-                for (b4 = 0; Ausgabe[b4] != 0XFF; b4++)
-                {
-                    byte b5 = 0;
-                    while ((0X1F & Ausgabe[b4]) != b_FsZ[b5])
-                        b5 = (byte)(b5 + 1);
-                    if (Ausgabe[b4] < 32)
-                    {
-                        l_NG2.Text += ch_Lat[b5];
-                    }
-                    else
-                    {
-                        l_NG2.Text += ch_Zi[b5];
-                    }
-                }
-            }
-
-            for (byte b6 = 0; b6 < 32; b6++)
-            {
-                // The second answerback block occupies bytes 635 to 666.
-                b_VariantenROM[635 + b6] = Ausgabe[b6];
-            }
-
-            // Byte 575 is 4 when the second text is enabled and 0 when only the first is. It keeps
-            // its value when neither is enabled.
-            if (cB_NG2.Checked == true)
-            {
-                b_VariantenROM[575] = 4;
-            }
-            else
-            {
                 if (cB_NG1.Checked == true)
                 {
-                    b_VariantenROM[575] = 0;
+                    for (byte b = 0; b < tB_Namensgeber1.TextLength; b++)
+                    {
+                        // Characters above '`' are masked with 0x5F to fold lower case onto upper
+                        // case. For example, 'a' (0x61) becomes 'A' (0x41).
+                        if (tB_Namensgeber1.Text[b] > '`')
+                        {
+                            Konvertierung[b] = (byte)(0X5F & tB_Namensgeber1.Text[b]);
+                        }
+                        else
+                        {
+                            Konvertierung[b] = (byte)(tB_Namensgeber1.Text[b]);
+                        }
+                    }
+
+                    // Every block starts with 0x08, 0x02 and a shift byte chosen by the first
+                    // character. That leaves 29 further bytes, shift bytes included.
+                    Ausgabe[0] = 0X08;
+                    Ausgabe[1] = 0X02;
+                    if (Konvertierung[0] > 64)
+                    {
+                        // b_Zahl is true while the last shift byte written is 0x1F. It decides whether
+                        // a new shift byte must be inserted.
+                        Ausgabe[2] = 0X1F; b_Zahl = true;
+                    }
+                    else
+                    {
+                        Ausgabe[2] = 0X1B; b_Zahl = false;
+                    }
+                    byte b2 = 0, b1 = 2;
+                    while (Konvertierung[b2] != 0XFF)
+                    {
+                        byte b3 = 0;
+                        // Characters above 64, and the space, are looked up in ch_Lat; everything else
+                        // is looked up in ch_Zi.
+                        if (Konvertierung[b2] > 64 | Konvertierung[b2] == 32)
+                        {
+
+                            while (Konvertierung[b2] != ch_Lat[b3]) b3++;
+                            if (!b_Zahl)
+                            {
+                                // A shift byte is inserted only when the branch changes, so a run of
+                                // same-branch characters costs one shift byte.
+                                b1 = (byte)(b1 + 1); b_Zahl = true; Ausgabe[b1] = 0X1F;
+                            }
+                            b1 = (byte)(b1 + 1); Ausgabe[b1] = b_FsZ[b3];
+                        }
+                        else
+                        {
+                            while (Konvertierung[b2] != ch_Zi[b3])
+                                b3++;
+                            if (b_Zahl)
+                            {
+                                b1 = (byte)(b1 + 1); b_Zahl = false; Ausgabe[b1] = 0X1B;
+                            }
+                            // ch_Zi codes get 0x20 added. Bit 5 is what the decoding loop below uses
+                            // to choose the table.
+                            b1 = (byte)(b1 + 1); Ausgabe[b1] = (byte)(0X20 + b_FsZ[b3]);
+                        }
+                        b2 = (byte)(b2 + 1);
+                    }
+
+                    l_NG1.Text = "";
+                    byte b4 = 0;
+                    // Decodes the block back for display. Every byte before the first 0xFF, or all 32
+                    // when the block is full, is looked up, including 0x08, 0x02 and the shift bytes. A
+                    // match needs b_FsZ values below 32, since the byte is masked with 0x1F.
+                    for (b4 = 0; b4 < 32 && Ausgabe[b4] != 0XFF; b4++)
+                    {
+                        byte b5 = 0;
+                        while ((0X1F & Ausgabe[b4]) != b_FsZ[b5])
+                            b5 = (byte)(b5 + 1);
+                        if (Ausgabe[b4] < 32)
+                        {
+                            l_NG1.Text += ch_Lat[b5];
+                        }
+                        else
+                        {
+                            l_NG1.Text += ch_Zi[b5];
+                        }
+                    }
+
+                    for (byte b6 = 0; b6 < 32; b6++)
+                    {
+                        // The first answerback occupies bytes 603 to 634.
+                        b_VariantenROM[603 + b6] = Ausgabe[b6];
+                    }
                 }
+
+                if (cB_NG2.Checked == true)
+                {
+                    // Both buffers are reset so the second text does not inherit bytes from the first.
+                    for (byte b7 = 0; b7 < 32; b7++)
+                    {
+                        Ausgabe[b7] = 0XFF;
+                        Konvertierung[b7] = 0xFF;
+                    }
+
+                    for (byte b7 = 0; b7 < tB_Namensgeber2.TextLength; b7++)
+                    {
+                        if (tB_Namensgeber2.Text[b7] > '`')
+                        {
+                            Konvertierung[b7] = (byte)(0X5F & tB_Namensgeber2.Text[b7]);
+                        }
+                        else
+                        {
+                            Konvertierung[b7] = (byte)(tB_Namensgeber2.Text[b7]);
+                        }
+                    }
+
+                    Ausgabe[0] = 0X08;
+                    Ausgabe[1] = 0X02;
+                    if (Konvertierung[0] > 64)
+                    {
+                        Ausgabe[2] = 0X1F; b_Zahl = true;
+                    }
+                    else
+                    {
+                        Ausgabe[2] = 0X1B; b_Zahl = false;
+                    }
+                    byte b2 = 0, b1 = 2;
+                    while (Konvertierung[b2] != 0XFF)
+                    {
+                        byte b3 = 0;
+                        if (Konvertierung[b2] > 64 | Konvertierung[b2] == 32)
+                        {
+
+                            while (Konvertierung[b2] != ch_Lat[b3]) b3++;
+                            if (!b_Zahl)
+                            {
+                                b1 = (byte)(b1 + 1); b_Zahl = true; Ausgabe[b1] = 0X1F;
+                            }
+                            b1 = (byte)(b1 + 1); Ausgabe[b1] = b_FsZ[b3];
+                        }
+                        else
+                        {
+                            while (Konvertierung[b2] != ch_Zi[b3])
+                                b3++;
+                            if (b_Zahl)
+                            {
+                                b1 = (byte)(b1 + 1); b_Zahl = false; Ausgabe[b1] = 0X1B;
+                            }
+                            b1 = (byte)(b1 + 1); Ausgabe[b1] = (byte)(0X20 + b_FsZ[b3]);
+                        }
+                        b2 = (byte)(b2 + 1);
+                    }
+
+                    l_NG2.Text = "";
+                    byte b4;
+                    for (b4 = 0; b4 < 32 && Ausgabe[b4] != 0XFF; b4++)
+                    {
+                        byte b5 = 0;
+                        while ((0X1F & Ausgabe[b4]) != b_FsZ[b5])
+                            b5 = (byte)(b5 + 1);
+                        if (Ausgabe[b4] < 32)
+                        {
+                            l_NG2.Text += ch_Lat[b5];
+                        }
+                        else
+                        {
+                            l_NG2.Text += ch_Zi[b5];
+                        }
+                    }
+
+                    for (byte b6 = 0; b6 < 32; b6++)
+                    {
+                        // The second answerback block occupies bytes 635 to 666.
+                        b_VariantenROM[635 + b6] = Ausgabe[b6];
+                    }
+                }
+
+                // Byte 575 is 4 when the second text is enabled and 0 when only the first is. It keeps
+                // its value when neither is enabled.
+                if (cB_NG2.Checked == true)
+                {
+                    b_VariantenROM[575] = 4;
+                }
+                else
+                {
+                    if (cB_NG1.Checked == true)
+                    {
+                        b_VariantenROM[575] = 0;
+                    }
+                }
+            }
+            catch
+            {
+                // Ein Zeichen ohne Fernschreibcode oder ein Text, der nicht in die 32 Bytes passt,
+                // landet hier, wie beim Schloss.
+                MessageBox.Show("Oh Fehler, kein Fernschreibzeichen oder Namensgeber zu lang!", "Oh Fehler, Namensgeber", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                bt_CRC_Neuberechnung.Enabled = false;
+                bt_Speichern.Enabled = false;
             }
         }
 
@@ -872,13 +883,13 @@ namespace WindowsFormsApplication1
         private void cB_NG2_MouseUp(object sender, MouseEventArgs e)
         {
             gB_Namengeber2.Enabled = cB_NG2.Checked;
-            bt_Namensgeberpruefung.Enabled = cB_NG2.Checked;
+            bt_Namensgeberpruefung.Enabled = cB_NG1.Checked | cB_NG2.Checked;
         }
 
         private void cB_NG1_MouseUp(object sender, MouseEventArgs e)
         {
             gB_Namensgeber1.Enabled = cB_NG1.Checked;
-            bt_Namensgeberpruefung.Enabled = cB_NG1.Checked;
+            bt_Namensgeberpruefung.Enabled = cB_NG1.Checked | cB_NG2.Checked;
         }
 
         /// <summary>

@@ -174,14 +174,15 @@ public class Form1Tests : IDisposable
         File.WriteAllBytes(datei, Rom);
         Klick("bt_BR01_Std");
         Assert.Single(Dialoge(() => Klick("bt_Laden"), datei));
+        File.WriteAllBytes(datei, new byte[2047]);
         Assert.Equal("BR 02", Text("l_BR"));
         Assert.Equal("150", Text("cB_Baud1"));
         Assert.True(Gewählt("rB_StanzerFern_Ein") && Gewählt("rB_Kurztext_Ein"));
         Assert.Equal("300", Text("l_SerNo"));
         Assert.Equal("I.O.", Text("l_CRC_OK"));
 
-        File.WriteAllBytes(datei, new byte[2047]);
         Assert.Equal("Fehler Varianten ROM File", Dialoge(() => Klick("bt_Laden"), datei).Last());
+        File.WriteAllBytes(datei, Rom);
         Assert.False(Frei("p_variantenauswahl"));
     }
 
@@ -259,6 +260,17 @@ public class Form1Tests : IDisposable
         Klick("bt_Namensgeberpruefung");
         Assert.Equal(new byte[] { 0x08, 0x02, 0x1F, 0x1D, 0x15, 0xFF }, Bytes(635, 6));
         Assert.Equal(4, Rom[575]);
+
+        Wahl("cB_NG2");
+        Assert.True(Frei("bt_Namensgeberpruefung"));
+        Feld<Control>("tB_Namensgeber1").Text = new string('A', 29);
+        Assert.Empty(Dialoge(() => Klick("bt_Namensgeberpruefung")));
+        Assert.Equal("<≡↓" + new string('A', 29), Text("l_NG1"));
+        foreach (var text in new[] { new string('A', 30), "FIRMA!" })
+        {
+            Feld<Control>("tB_Namensgeber1").Text = text;
+            Assert.Equal(new[] { "Oh Fehler, Namensgeber" }, Dialoge(() => Klick("bt_Namensgeberpruefung")));
+        }
     }
 
     [Fact]
@@ -274,6 +286,10 @@ public class Form1Tests : IDisposable
         Wahl("rB_Umlaut_Aus");
         Assert.Equal("XY", Text("mTB_ae"));
         Assert.Equal(new byte[] { 0x1D, 0x15, 0xFF, 0x37, 0x33 }, Bytes(501, 5));
+
+        Wahl("rB_Umlaut_Neu");
+        Feld<Control>("mTB_ae").Text = "xy";
+        Assert.Equal(new[] { "Oh Fehler, Umlauttabelle" }, Dialoge(() => Klick("bt_Umlauttabelle")));
     }
 
     [Fact]
@@ -283,6 +299,9 @@ public class Form1Tests : IDisposable
         Assert.Equal("↓<≡KAUFEN SIE JEDE WOCHE VIER GUTE BEQUEME PELZE XY<≡", Text("tb_prueftextausgabe"));
         Wahl("rB_kyril_PTxt");
         Assert.Equal("∅<≡АБВГДЕЖЗИЙКЛМНОПРСТУФХЦ4ШЩЫЬЭЮЯ<≡(1234567890+=,:?-", Text("tb_prueftextausgabe"));
+        var danach = Bytes(753, 40);
+        Wahl("rB_kyril_P1Txt");
+        Assert.Equal(danach, Bytes(753, 40));
         Wahl("rB_RY");
         Assert.Equal(Enumerable.Range(0, 48).Select(i => (byte)(i % 2 == 0 ? 0x0A : 0x15)), Bytes(703, 48));
     }
