@@ -417,9 +417,9 @@ namespace WindowsFormsApplication1
 
                     l_NG1.Text = "";
                     byte b4 = 0;
-                    // Decodes the block back for display. Every byte before the first 0xFF, or all 32
-                    // when the block is full, is looked up, including 0x08, 0x02 and the shift bytes. A
-                    // match needs b_FsZ values below 32, since the byte is masked with 0x1F.
+                    // Decodes the block back for display. Every byte before the first 0xFF, or all
+                    // 32 when the block is full, is looked up, including 0x08, 0x02 and the shift
+                    // bytes. A match needs b_FsZ values below 32, since the byte is masked with 0x1F.
                     for (b4 = 0; b4 < 32 && Ausgabe[b4] != 0XFF; b4++)
                     {
                         byte b5 = 0;

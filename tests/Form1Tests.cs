@@ -299,9 +299,9 @@ public class Form1Tests : IDisposable
         Assert.Equal("↓<≡KAUFEN SIE JEDE WOCHE VIER GUTE BEQUEME PELZE XY<≡", Text("tb_prueftextausgabe"));
         Wahl("rB_kyril_PTxt");
         Assert.Equal("∅<≡АБВГДЕЖЗИЙКЛМНОПРСТУФХЦ4ШЩЫЬЭЮЯ<≡(1234567890+=,:?-", Text("tb_prueftextausgabe"));
-        var danach = Bytes(753, 40);
+        var vorher = Bytes(753, 40);
         Wahl("rB_kyril_P1Txt");
-        Assert.Equal(danach, Bytes(753, 40));
+        Assert.Equal(vorher, Bytes(753, 40));
         Wahl("rB_RY");
         Assert.Equal(Enumerable.Range(0, 48).Select(i => (byte)(i % 2 == 0 ? 0x0A : 0x15)), Bytes(703, 48));
     }
