@@ -134,7 +134,7 @@ namespace WindowsFormsApplication1 {
             this.l_CRC2 = new System.Windows.Forms.Label();
             this.l_CRC1 = new System.Windows.Forms.Label();
             this.bt_Laden = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.bt_BR03_Std = new System.Windows.Forms.Button();
             this.p_variantenauswahl.SuspendLayout();
             this.gB_FKG.SuspendLayout();
             this.gB_FKG_KG.SuspendLayout();
@@ -1746,22 +1746,22 @@ namespace WindowsFormsApplication1 {
             this.bt_Laden.UseVisualStyleBackColor = true;
             this.bt_Laden.Click += new System.EventHandler(this.bt_Laden_Click);
             // 
-            // button1
+            // bt_BR03_Std
             // 
-            this.button1.Location = new System.Drawing.Point(391, 12);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(120, 23);
-            this.button1.TabIndex = 19;
-            this.button1.Text = "BR03 Standard";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.bt_BR03_Std_Click);
+            this.bt_BR03_Std.Location = new System.Drawing.Point(391, 12);
+            this.bt_BR03_Std.Name = "bt_BR03_Std";
+            this.bt_BR03_Std.Size = new System.Drawing.Size(120, 23);
+            this.bt_BR03_Std.TabIndex = 19;
+            this.bt_BR03_Std.Text = "BR03 Standard";
+            this.bt_BR03_Std.UseVisualStyleBackColor = true;
+            this.bt_BR03_Std.Click += new System.EventHandler(this.bt_BR03_Std_Click);
             // 
             // Form1
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(671, 976);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.bt_BR03_Std);
             this.Controls.Add(this.l_BR);
             this.Controls.Add(this.bt_BR02_Std);
             this.Controls.Add(this.bt_BR01_Std);

@@ -136,7 +136,7 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.GroupBox gB_FKG_KG;
         private System.Windows.Forms.RadioButton rB_FKG_NG2;
         private System.Windows.Forms.RadioButton rB_FKG_NG1;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button bt_BR03_Std;
 
         private byte[] b_VariantenROM = new byte[2048];
         private char[] ch_Umlaut_Sicherung = new char[8];

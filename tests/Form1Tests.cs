@@ -101,7 +101,7 @@ public class Form1Tests : IDisposable
     [Fact]
     public void Fenster_zeigt_die_drei_Standardabbilder()
     {
-        foreach (var (knopf, baureihe) in new[] { ("bt_BR01_Std", "BR01"), ("bt_BR02_Std", "BR 02"), ("button1", "BR 03") })
+        foreach (var (knopf, baureihe) in new[] { ("bt_BR01_Std", "BR01"), ("bt_BR02_Std", "BR 02"), ("bt_BR03_Std", "BR 03") })
         {
             Klick(knopf);
             Assert.Equal(baureihe, Text("l_BR"));
