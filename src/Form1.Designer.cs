@@ -5,7 +5,7 @@ namespace WindowsFormsApplication1 {
         /// click_CheckedChanged.
         /// </summary>
         private void InitializeComponent() {
-            System.ComponentModel.ComponentResourceManager e = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.oFD_Lade_ROM = new System.Windows.Forms.OpenFileDialog();
             this.sFD_Speicher_ROM = new System.Windows.Forms.SaveFileDialog();
             this.p_variantenauswahl = new System.Windows.Forms.Panel();
@@ -1774,7 +1774,7 @@ namespace WindowsFormsApplication1 {
             this.Controls.Add(this.p_variantenauswahl);
             this.Cursor = System.Windows.Forms.Cursors.Hand;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.Fixed3D;
-            this.Icon = ((System.Drawing.Icon)(e.GetObject("$this.Icon")));
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "Form1";
