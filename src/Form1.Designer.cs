@@ -586,7 +586,7 @@ namespace WindowsFormsApplication1 {
             this.rB_kyril_P1Txt.Text = ";ERDJG####";
             this.rB_kyril_P1Txt.UseVisualStyleBackColor = true;
             this.rB_kyril_P1Txt.CheckedChanged += new System.EventHandler(this.click_CheckedChanged);
-            this.rB_kyril_P1Txt.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_KaufenSie_MouseUp);
+            this.rB_kyril_P1Txt.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_Prueftext_MouseUp);
             // 
             // rB_neu
             // 
@@ -612,7 +612,7 @@ namespace WindowsFormsApplication1 {
             this.rB_ABC.Text = "ABC";
             this.rB_ABC.UseVisualStyleBackColor = true;
             this.rB_ABC.CheckedChanged += new System.EventHandler(this.click_CheckedChanged);
-            this.rB_ABC.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_KaufenSie_MouseUp);
+            this.rB_ABC.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_Prueftext_MouseUp);
             // 
             // rB_RY
             // 
@@ -625,7 +625,7 @@ namespace WindowsFormsApplication1 {
             this.rB_RY.Text = "RYRYRY";
             this.rB_RY.UseVisualStyleBackColor = true;
             this.rB_RY.CheckedChanged += new System.EventHandler(this.click_CheckedChanged);
-            this.rB_RY.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_KaufenSie_MouseUp);
+            this.rB_RY.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_Prueftext_MouseUp);
             // 
             // rB_kyril_PTxt
             // 
@@ -639,7 +639,7 @@ namespace WindowsFormsApplication1 {
             this.rB_kyril_PTxt.Text = "F;P";
             this.rB_kyril_PTxt.UseVisualStyleBackColor = true;
             this.rB_kyril_PTxt.CheckedChanged += new System.EventHandler(this.click_CheckedChanged);
-            this.rB_kyril_PTxt.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_KaufenSie_MouseUp);
+            this.rB_kyril_PTxt.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_Prueftext_MouseUp);
             // 
             // rB_Voyez
             // 
@@ -652,7 +652,7 @@ namespace WindowsFormsApplication1 {
             this.rB_Voyez.Text = "Voyez le brick...";
             this.rB_Voyez.UseVisualStyleBackColor = true;
             this.rB_Voyez.CheckedChanged += new System.EventHandler(this.click_CheckedChanged);
-            this.rB_Voyez.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_KaufenSie_MouseUp);
+            this.rB_Voyez.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_Prueftext_MouseUp);
             // 
             // rB_TheQuick
             // 
@@ -665,7 +665,7 @@ namespace WindowsFormsApplication1 {
             this.rB_TheQuick.Text = "The quick Brown...";
             this.rB_TheQuick.UseVisualStyleBackColor = true;
             this.rB_TheQuick.CheckedChanged += new System.EventHandler(this.click_CheckedChanged);
-            this.rB_TheQuick.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_KaufenSie_MouseUp);
+            this.rB_TheQuick.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_Prueftext_MouseUp);
             // 
             // rB_KaufenSie
             // 
@@ -678,7 +678,7 @@ namespace WindowsFormsApplication1 {
             this.rB_KaufenSie.Text = "Kaufen Sie jede ...";
             this.rB_KaufenSie.UseVisualStyleBackColor = true;
             this.rB_KaufenSie.CheckedChanged += new System.EventHandler(this.click_CheckedChanged);
-            this.rB_KaufenSie.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_KaufenSie_MouseUp);
+            this.rB_KaufenSie.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_Prueftext_MouseUp);
             // 
             // rB_PTxt_aus
             // 
@@ -692,7 +692,7 @@ namespace WindowsFormsApplication1 {
             this.rB_PTxt_aus.Text = "Prüftext unverändert";
             this.rB_PTxt_aus.UseVisualStyleBackColor = true;
             this.rB_PTxt_aus.CheckedChanged += new System.EventHandler(this.click_CheckedChanged);
-            this.rB_PTxt_aus.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_KaufenSie_MouseUp);
+            this.rB_PTxt_aus.MouseUp += new System.Windows.Forms.MouseEventHandler(this.rB_Prueftext_MouseUp);
             // 
             // tb_prueftextausgabe
             // 

@@ -11,7 +11,7 @@ public partial class Form1 : System.Windows.Forms.Form
         b_VariantenROM[2038] = 0xFF;
     }
 
-    private void rB_KaufenSie_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
+    private void rB_Prueftext_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
     {
         tB_Prueftext.Enabled = false;
         // Resets to the Latin font; the Cyrillic branch of the loop below switches it again.
@@ -210,7 +210,7 @@ public partial class Form1 : System.Windows.Forms.Form
         for (byte i = 0; i < codes.Count && i < 48; i++) pTxtNeu[3 + i] = codes[i];
         Array.Copy(pTxtNeu, 0, b_VariantenROM, 700, 53);
         // Zeigt den gespeicherten Text wie die festen Prüftexte an; rB_neu wählt dort keinen festen Text.
-        rB_KaufenSie_MouseUp(sender, null);
+        rB_Prueftext_MouseUp(sender, null);
         bt_Preuftext.Enabled = false;
         tB_Prueftext.Enabled = false;
     }
@@ -635,8 +635,8 @@ public partial class Form1 : System.Windows.Forms.Form
         mTB_oe.Enabled = false;
         mTB_ue.Enabled = false;
         mTB_sz.Enabled = false;
-        // Restores the pair saved by Umlaut_Undo, then writes it back into the image through the
-        // table routine.
+        // Restores the pair saved by Umlaut_Sichern, then writes it back into the image through
+        // the table routine.
         mTB_ae.Text = ch_Umlaut_Sicherung[0].ToString();
         mTB_ae.Text += ch_Umlaut_Sicherung[1];
         mTB_oe.Text = ch_Umlaut_Sicherung[2].ToString();
@@ -651,7 +651,7 @@ public partial class Form1 : System.Windows.Forms.Form
     private void rB_Umlaut_Standard_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
     {
         // The current pairs are saved first, so switching back to "off" can restore them.
-        Umlaut_Undo(sender, e);
+        Umlaut_Sichern(sender, e);
         mTB_ae.Text = "AE";
         // Each substitution is two codes at 501/502, 504/505, 507/508 and 510/511; the byte
         // between each pair is not written.
@@ -671,14 +671,14 @@ public partial class Form1 : System.Windows.Forms.Form
 
     private void rB_Umlaut_Neu_MouseUp(object sender, System.Windows.Forms.MouseEventArgs e)
     {
-        Umlaut_Undo(sender, e);
+        Umlaut_Sichern(sender, e);
         mTB_ae.Enabled = true;
         mTB_oe.Enabled = true;
         mTB_ue.Enabled = true;
         mTB_sz.Enabled = true;
     }
 
-    private void Umlaut_Undo(object sender, System.EventArgs e)
+    private void Umlaut_Sichern(object sender, System.EventArgs e)
     {
         // Requires each umlaut text to hold at least two characters.
         ch_Umlaut_Sicherung[0] = mTB_ae.Text[0];
