@@ -15,8 +15,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         tB_Prueftext.Enabled = false;
         // Resets to the Latin font; the Cyrillic branch of the loop below switches it again.
-        var f = new System.Drawing.Font("Arial", 9.0f, System.Drawing.FontStyle.Regular);
-        tb_prueftextausgabe.Font = f;
+        tb_prueftextausgabe.Font = new System.Drawing.Font("Arial", 9.0f, System.Drawing.FontStyle.Regular);
         if (rB_PTxt_aus.Checked)
         {
             byte[] pTxtAus =
@@ -124,8 +123,7 @@ public partial class Form1 : System.Windows.Forms.Form
             {
                 if (t == 700)
                 {
-                    var f2 = new System.Drawing.Font("Kohlhase Cyrillic Time", 12.0f, System.Drawing.FontStyle.Regular);
-                    tb_prueftextausgabe.Font = f2;
+                    tb_prueftextausgabe.Font = new System.Drawing.Font("Kohlhase Cyrillic Time", 12.0f, System.Drawing.FontStyle.Regular);
                 }
                 while ((0x1F & b_VariantenROM[t]) != (0x1F & b_FsZCy[j])) j++;
 

@@ -188,11 +188,9 @@ namespace WindowsFormsApplication1
                     try
                     {
                         l_filename.Text = oFD_Lade_ROM.FileName;
-                        Stream streamLoad = stream;
-                        stream = streamLoad;
                         // Only an image of exactly 2048 bytes is accepted. Anything else disables
                         // editing, recompute and save.
-                        if (streamLoad != null & stream.Length == 2048)
+                        if (stream.Length == 2048)
                         {
                             p_variantenauswahl.Enabled = true;
                             using (stream)
@@ -336,7 +334,7 @@ namespace WindowsFormsApplication1
                 // Other values are halved and offset by 128, so 20 gives 138, and 21 also gives
                 // 138 because the half is cut off. Values up to 255 fit a byte; from 256 upward
                 // the decimal-to-byte cast throws.
-                b_VariantenROM[592] = (byte)((decimal)(nUD_Abschaltzeit.Value / 2) + 128);
+                b_VariantenROM[592] = (byte)(nUD_Abschaltzeit.Value / 2 + 128);
             }
         }
 
@@ -396,9 +394,9 @@ namespace WindowsFormsApplication1
                             {
                                 // A shift byte is inserted only when the branch changes, so a run of
                                 // same-branch characters costs one shift byte.
-                                b1 = (byte)(b1 + 1); b_Zahl = true; Ausgabe[b1] = 0X1F;
+                                b1++; b_Zahl = true; Ausgabe[b1] = 0X1F;
                             }
-                            b1 = (byte)(b1 + 1); Ausgabe[b1] = b_FsZ[b3];
+                            b1++; Ausgabe[b1] = b_FsZ[b3];
                         }
                         else
                         {
@@ -406,13 +404,13 @@ namespace WindowsFormsApplication1
                                 b3++;
                             if (b_Zahl)
                             {
-                                b1 = (byte)(b1 + 1); b_Zahl = false; Ausgabe[b1] = 0X1B;
+                                b1++; b_Zahl = false; Ausgabe[b1] = 0X1B;
                             }
                             // ch_Zi codes get 0x20 added. Bit 5 is what the decoding loop below uses
                             // to choose the table.
-                            b1 = (byte)(b1 + 1); Ausgabe[b1] = (byte)(0X20 + b_FsZ[b3]);
+                            b1++; Ausgabe[b1] = (byte)(0X20 + b_FsZ[b3]);
                         }
-                        b2 = (byte)(b2 + 1);
+                        b2++;
                     }
 
                     l_NG1.Text = "";
@@ -424,7 +422,7 @@ namespace WindowsFormsApplication1
                     {
                         byte b5 = 0;
                         while ((0X1F & Ausgabe[b4]) != b_FsZ[b5])
-                            b5 = (byte)(b5 + 1);
+                            b5++;
                         if (Ausgabe[b4] < 32)
                         {
                             l_NG1.Text += ch_Lat[b5];
@@ -483,9 +481,9 @@ namespace WindowsFormsApplication1
                             while (Konvertierung[b2] != ch_Lat[b3]) b3++;
                             if (!b_Zahl)
                             {
-                                b1 = (byte)(b1 + 1); b_Zahl = true; Ausgabe[b1] = 0X1F;
+                                b1++; b_Zahl = true; Ausgabe[b1] = 0X1F;
                             }
-                            b1 = (byte)(b1 + 1); Ausgabe[b1] = b_FsZ[b3];
+                            b1++; Ausgabe[b1] = b_FsZ[b3];
                         }
                         else
                         {
@@ -493,11 +491,11 @@ namespace WindowsFormsApplication1
                                 b3++;
                             if (b_Zahl)
                             {
-                                b1 = (byte)(b1 + 1); b_Zahl = false; Ausgabe[b1] = 0X1B;
+                                b1++; b_Zahl = false; Ausgabe[b1] = 0X1B;
                             }
-                            b1 = (byte)(b1 + 1); Ausgabe[b1] = (byte)(0X20 + b_FsZ[b3]);
+                            b1++; Ausgabe[b1] = (byte)(0X20 + b_FsZ[b3]);
                         }
-                        b2 = (byte)(b2 + 1);
+                        b2++;
                     }
 
                     l_NG2.Text = "";
@@ -506,7 +504,7 @@ namespace WindowsFormsApplication1
                     {
                         byte b5 = 0;
                         while ((0X1F & Ausgabe[b4]) != b_FsZ[b5])
-                            b5 = (byte)(b5 + 1);
+                            b5++;
                         if (Ausgabe[b4] < 32)
                         {
                             l_NG2.Text += ch_Lat[b5];
@@ -652,7 +650,7 @@ namespace WindowsFormsApplication1
                 gB_t_Abschaltung.Enabled = true;
                 chB_Schlusztaste.Enabled = true;
                 // Same formula and byte as nUD_Abschaltzeit_ValueChanged, so keep both in step.
-                b_VariantenROM[592] = (byte)((decimal)(nUD_Abschaltzeit.Value / 2) + 128);
+                b_VariantenROM[592] = (byte)(nUD_Abschaltzeit.Value / 2 + 128);
             }
             else
             {
