@@ -380,84 +380,84 @@ namespace WindowsFormsApplication1
                     {
                         Ausgabe[2] = 0X1B; b_Zahl = false;
                     }
-                    byte b2 = 0, b1 = 2;
-                    while (Konvertierung[b2] != 0XFF)
+                    byte Zeichen = 0, Schreibstelle = 2;
+                    while (Konvertierung[Zeichen] != 0XFF)
                     {
-                        byte b3 = 0;
+                        byte Index = 0;
                         // Characters above 64, and the space, are looked up in ch_Lat; everything else
                         // is looked up in ch_Zi.
-                        if (Konvertierung[b2] > 64 | Konvertierung[b2] == 32)
+                        if (Konvertierung[Zeichen] > 64 | Konvertierung[Zeichen] == 32)
                         {
 
-                            while (Konvertierung[b2] != ch_Lat[b3]) b3++;
+                            while (Konvertierung[Zeichen] != ch_Lat[Index]) Index++;
                             if (!b_Zahl)
                             {
                                 // A shift byte is inserted only when the branch changes, so a run of
                                 // same-branch characters costs one shift byte.
-                                b1++; b_Zahl = true; Ausgabe[b1] = 0X1F;
+                                Schreibstelle++; b_Zahl = true; Ausgabe[Schreibstelle] = 0X1F;
                             }
-                            b1++; Ausgabe[b1] = b_FsZ[b3];
+                            Schreibstelle++; Ausgabe[Schreibstelle] = b_FsZ[Index];
                         }
                         else
                         {
-                            while (Konvertierung[b2] != ch_Zi[b3])
-                                b3++;
+                            while (Konvertierung[Zeichen] != ch_Zi[Index])
+                                Index++;
                             if (b_Zahl)
                             {
-                                b1++; b_Zahl = false; Ausgabe[b1] = 0X1B;
+                                Schreibstelle++; b_Zahl = false; Ausgabe[Schreibstelle] = 0X1B;
                             }
                             // ch_Zi codes get 0x20 added. Bit 5 is what the decoding loop below uses
                             // to choose the table.
-                            b1++; Ausgabe[b1] = (byte)(0X20 + b_FsZ[b3]);
+                            Schreibstelle++; Ausgabe[Schreibstelle] = (byte)(0X20 + b_FsZ[Index]);
                         }
-                        b2++;
+                        Zeichen++;
                     }
 
                     l_NG1.Text = "";
-                    byte b4 = 0;
+                    byte Lesestelle = 0;
                     // Decodes the block back for display. Every byte before the first 0xFF, or all
                     // 32 when the block is full, is looked up, including 0x08, 0x02 and the shift
                     // bytes. A match needs b_FsZ values below 32, since the byte is masked with 0x1F.
-                    for (b4 = 0; b4 < 32 && Ausgabe[b4] != 0XFF; b4++)
+                    for (Lesestelle = 0; Lesestelle < 32 && Ausgabe[Lesestelle] != 0XFF; Lesestelle++)
                     {
-                        byte b5 = 0;
-                        while ((0X1F & Ausgabe[b4]) != b_FsZ[b5])
-                            b5++;
-                        if (Ausgabe[b4] < 32)
+                        byte Index = 0;
+                        while ((0X1F & Ausgabe[Lesestelle]) != b_FsZ[Index])
+                            Index++;
+                        if (Ausgabe[Lesestelle] < 32)
                         {
-                            l_NG1.Text += ch_Lat[b5];
+                            l_NG1.Text += ch_Lat[Index];
                         }
                         else
                         {
-                            l_NG1.Text += ch_Zi[b5];
+                            l_NG1.Text += ch_Zi[Index];
                         }
                     }
 
-                    for (byte b6 = 0; b6 < 32; b6++)
+                    for (byte b = 0; b < 32; b++)
                     {
                         // The first answerback occupies bytes 603 to 634.
-                        b_VariantenROM[603 + b6] = Ausgabe[b6];
+                        b_VariantenROM[603 + b] = Ausgabe[b];
                     }
                 }
 
                 if (cB_NG2.Checked == true)
                 {
                     // Both buffers are reset so the second text does not inherit bytes from the first.
-                    for (byte b7 = 0; b7 < 32; b7++)
+                    for (byte b = 0; b < 32; b++)
                     {
-                        Ausgabe[b7] = 0XFF;
-                        Konvertierung[b7] = 0xFF;
+                        Ausgabe[b] = 0XFF;
+                        Konvertierung[b] = 0xFF;
                     }
 
-                    for (byte b7 = 0; b7 < tB_Namensgeber2.TextLength; b7++)
+                    for (byte b = 0; b < tB_Namensgeber2.TextLength; b++)
                     {
-                        if (tB_Namensgeber2.Text[b7] > '`')
+                        if (tB_Namensgeber2.Text[b] > '`')
                         {
-                            Konvertierung[b7] = (byte)(0X5F & tB_Namensgeber2.Text[b7]);
+                            Konvertierung[b] = (byte)(0X5F & tB_Namensgeber2.Text[b]);
                         }
                         else
                         {
-                            Konvertierung[b7] = (byte)(tB_Namensgeber2.Text[b7]);
+                            Konvertierung[b] = (byte)(tB_Namensgeber2.Text[b]);
                         }
                     }
 
@@ -471,54 +471,54 @@ namespace WindowsFormsApplication1
                     {
                         Ausgabe[2] = 0X1B; b_Zahl = false;
                     }
-                    byte b2 = 0, b1 = 2;
-                    while (Konvertierung[b2] != 0XFF)
+                    byte Zeichen = 0, Schreibstelle = 2;
+                    while (Konvertierung[Zeichen] != 0XFF)
                     {
-                        byte b3 = 0;
-                        if (Konvertierung[b2] > 64 | Konvertierung[b2] == 32)
+                        byte Index = 0;
+                        if (Konvertierung[Zeichen] > 64 | Konvertierung[Zeichen] == 32)
                         {
 
-                            while (Konvertierung[b2] != ch_Lat[b3]) b3++;
+                            while (Konvertierung[Zeichen] != ch_Lat[Index]) Index++;
                             if (!b_Zahl)
                             {
-                                b1++; b_Zahl = true; Ausgabe[b1] = 0X1F;
+                                Schreibstelle++; b_Zahl = true; Ausgabe[Schreibstelle] = 0X1F;
                             }
-                            b1++; Ausgabe[b1] = b_FsZ[b3];
+                            Schreibstelle++; Ausgabe[Schreibstelle] = b_FsZ[Index];
                         }
                         else
                         {
-                            while (Konvertierung[b2] != ch_Zi[b3])
-                                b3++;
+                            while (Konvertierung[Zeichen] != ch_Zi[Index])
+                                Index++;
                             if (b_Zahl)
                             {
-                                b1++; b_Zahl = false; Ausgabe[b1] = 0X1B;
+                                Schreibstelle++; b_Zahl = false; Ausgabe[Schreibstelle] = 0X1B;
                             }
-                            b1++; Ausgabe[b1] = (byte)(0X20 + b_FsZ[b3]);
+                            Schreibstelle++; Ausgabe[Schreibstelle] = (byte)(0X20 + b_FsZ[Index]);
                         }
-                        b2++;
+                        Zeichen++;
                     }
 
                     l_NG2.Text = "";
-                    byte b4;
-                    for (b4 = 0; b4 < 32 && Ausgabe[b4] != 0XFF; b4++)
+                    byte Lesestelle;
+                    for (Lesestelle = 0; Lesestelle < 32 && Ausgabe[Lesestelle] != 0XFF; Lesestelle++)
                     {
-                        byte b5 = 0;
-                        while ((0X1F & Ausgabe[b4]) != b_FsZ[b5])
-                            b5++;
-                        if (Ausgabe[b4] < 32)
+                        byte Index = 0;
+                        while ((0X1F & Ausgabe[Lesestelle]) != b_FsZ[Index])
+                            Index++;
+                        if (Ausgabe[Lesestelle] < 32)
                         {
-                            l_NG2.Text += ch_Lat[b5];
+                            l_NG2.Text += ch_Lat[Index];
                         }
                         else
                         {
-                            l_NG2.Text += ch_Zi[b5];
+                            l_NG2.Text += ch_Zi[Index];
                         }
                     }
 
-                    for (byte b6 = 0; b6 < 32; b6++)
+                    for (byte b = 0; b < 32; b++)
                     {
                         // The second answerback block occupies bytes 635 to 666.
-                        b_VariantenROM[635 + b6] = Ausgabe[b6];
+                        b_VariantenROM[635 + b] = Ausgabe[b];
                     }
                 }
 
